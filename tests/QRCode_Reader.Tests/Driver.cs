@@ -119,6 +119,7 @@ namespace QRCode_Reader.Tests
         public void Set(string ctl, object value)
         {
             Control c = Ui(ctl);
+            Assert.True(c != null, ctl + " is not on the page");
             if (c is ComboBox) ((ComboBox)c).SelectedIndex = (int)value;
             else if (c is CheckBox) ((CheckBox)c).Checked = (bool)value;
             else if (c is DateTimePicker) ((DateTimePicker)c).Value = (DateTime)value;

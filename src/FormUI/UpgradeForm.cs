@@ -92,6 +92,12 @@ namespace QRCode_Reader.FormUI
             return new byte[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v };
         }
 
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            CloseThread();
+            base.OnHandleDestroyed(e);
+        }
+
         /// <summary>Stops the upgrade thread, if one runs.</summary>
         public void CloseThread()
         {

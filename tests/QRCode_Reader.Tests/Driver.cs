@@ -50,6 +50,8 @@ namespace QRCode_Reader.Tests
         public readonly AppWindow Window;
         /// <summary>What the forms told the user through MyMessageBox.</summary>
         public readonly List<string> Messages = new List<string>();
+        /// <summary>Sees each dialog the window opens before it is closed.</summary>
+        public Action<Form> OnDialog;
         private readonly System.Windows.Forms.Timer mDismiss = new System.Windows.Forms.Timer { Interval = 200 };
 
         private Driver()
@@ -58,7 +60,7 @@ namespace QRCode_Reader.Tests
             Window.Show();
             MyMessageBox.Hook = (style, caption, message) => { Messages.Add(message); return MyMessageBox.MyMessageBoxStatus.OK; };
             // A dialog the window opens (an error box) is closed as a user would.
-            mDismiss.Tick += delegate { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != Window && f.Modal).ToList()) f.Close(); };
+            mDismiss.Tick += delegate { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != Window && f.Modal).ToList()) { if (OnDialog != null) OnDialog(f); f.Close(); } };
             mDismiss.Start();
         }
 

@@ -55,8 +55,31 @@ namespace QRCode_Reader.Tests
                 Helper.UsbHidHelper.DeviceExitCommunicate();
                 Assert.Contains("comando 0x80", f.Upgrade(image, sum));
                 d.Connect("WA-600_V6.0");
-                Assert.Null(f.Upgrade(image, sum));
+                string bin = Path.GetTempFileName();
+                File.WriteAllBytes(bin, image);
+                Driver.Of<TextBox>(f, "mTextFilePath").Text = bin;
+                var unused = f.Handle;
+                Click(f, "mBtnUpgrade_Click");
+                var button = Driver.Of<Button>(f, "mBtnUpgrade");
+                for (int i = 0; i < 100 && !button.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.Contains("Firmware atualizado com sucesso.", d.Messages);
+                Assert.Equal(image.Length, Driver.Of<ProgressBar>(f, "mProgressBar").Value);
+                File.Delete(bin);
                 Assert.Equal("O leitor recusou o firmware: tamanho ou soma não conferem.", f.Upgrade(image, sum + 1));
+            });
+        }
+
+        [Fact]
+        public void ToolWindowsOpenUsable()
+        {
+            Driver.Run(d =>
+            {
+                var seen = new System.Collections.Generic.List<bool>();
+                d.OnDialog = host => { foreach (Control c in host.Controls) seen.Add(c.Enabled); };
+                d.Nav("ferramentas");
+                d.Button("Abrir gerador");
+                d.Button("Abrir atualização");
+                Assert.Equal(new[] { true, true }, seen);
             });
         }
 

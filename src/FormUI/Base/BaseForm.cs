@@ -24,6 +24,20 @@ namespace QRCode_Reader.FormUI.Base
             return recv == null ? "" : Encoding.ASCII.GetString(recv);
         }
 
+        /// <summary>
+        /// Mono's modal loop disables every open form, pages embedded in the dialog too; such a
+        /// page stays as enabled as its host.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            if (!TopLevel && !Enabled && Parent != null && Parent.Enabled)
+            {
+                Enabled = true;
+                return;
+            }
+            base.OnEnabledChanged(e);
+        }
+
         protected void WriteLogcat(string logcat, int flag)
         {
             if (LogSink != null) LogSink(logcat, flag);

@@ -10,7 +10,6 @@ namespace QRCode_Reader.FormUI
         public DeviceOper32Form()
         {
             InitializeComponent();
-            FillNumbers();
             foreach (ComboBox c in new ComboBox[] { mComContentStartByte1, mComContentLength1, mCom4ByteUIDStartByte1, mCom4ByteLength1, mCom8ByteUIDStartByte1, mCom8ByteLength1 })
                 AddNumbers(c, 16);
         }
@@ -38,66 +37,24 @@ namespace QRCode_Reader.FormUI
 
         public DeviceOper32FormCfgParameters GetCfgParameters()
         {
-            return new DeviceOper32FormCfgParameters
-            {
-                CpuAid = txt_CpuContent_DFID.Text,
-                CpuFid = txt_CpuContent_FileID.Text,
-                CpuKid = txt_CpuContent_KeyID.Text,
-                CpuKey = txt_CpuContent_Key.Text,
-                MfStartBlock = IdxText(mComStartBlock),
-                MfStartByte = IdxText(mComStartByte),
-                MfKey = txt_MFContent_Key.Text,
-                ReadCardMode = IdxText(mComMode),
-                PriorSelect = IdxText(mComPreference),
-                IsReadCpu = FlagText(mCBtnCpu),
-                CpuSelect = IdxText(mComCpuSelect),
-                IsReadMf = FlagText(mCBtnMF),
-                MfSelect = IdxText(mComMFSelect),
-                IsReadSf = FlagText(mCBtnSf),
-                SfSelect = IdxText(mComSfSelect),
-                IsRead15693 = FlagText(mCBtn15693),
-                I5693Select = IdxText(mCom15693Select),
-                Check_NFC = FlagText(ch_NFC),
-                Check_ID = FlagText(check_IDCard),
-                Combox_ID = IdxText(cb_ID_len),
-                Check_aplus = FlagText(Check_aplus),
-                ContentStart = IdxText(mComContentStartByte1),
-                ContentLength = IdxText(mComContentLength1),
-                ContentReserve = IdxText(mComContentOrder),
-                Uid4StartByte = IdxText(mCom4ByteUIDStartByte1),
-                Uid4Length = IdxText(mCom4ByteLength1),
-                Uid4Reserve = IdxText(mCom4ByteOrder),
-                Uid8StartByte = IdxText(mCom8ByteUIDStartByte1),
-                Uid8Length = IdxText(mCom8ByteLength1),
-                Uid8Reserve = IdxText(mCom8ByteOrder),
-                MifareUIDAuthKey = IdxText(mComReadAuthMF),
-                CPUUIDAuthKey = IdxText(mComReadAuthCPU)
-            };
+            DeviceOper32FormCfgParameters p = GetCardParameters<DeviceOper32FormCfgParameters>();
+            p.ContentStart = IdxText(mComContentStartByte1);
+            p.ContentLength = IdxText(mComContentLength1);
+            p.ContentReserve = IdxText(mComContentOrder);
+            p.Uid4StartByte = IdxText(mCom4ByteUIDStartByte1);
+            p.Uid4Length = IdxText(mCom4ByteLength1);
+            p.Uid4Reserve = IdxText(mCom4ByteOrder);
+            p.Uid8StartByte = IdxText(mCom8ByteUIDStartByte1);
+            p.Uid8Length = IdxText(mCom8ByteLength1);
+            p.Uid8Reserve = IdxText(mCom8ByteOrder);
+            p.MifareUIDAuthKey = IdxText(mComReadAuthMF);
+            p.CPUUIDAuthKey = IdxText(mComReadAuthCPU);
+            return p;
         }
 
         public void SetCfgParameters(DeviceOper32FormCfgParameters p)
         {
-            txt_CpuContent_DFID.Text = p.CpuAid;
-            txt_CpuContent_FileID.Text = p.CpuFid;
-            txt_CpuContent_KeyID.Text = p.CpuKid;
-            txt_CpuContent_Key.Text = p.CpuKey;
-            SetIdxText(mComStartBlock, p.MfStartBlock);
-            SetIdxText(mComStartByte, p.MfStartByte);
-            txt_MFContent_Key.Text = p.MfKey;
-            SetIdxText(mComMode, p.ReadCardMode);
-            SetIdxText(mComPreference, p.PriorSelect);
-            SetFlagText(mCBtnCpu, p.IsReadCpu);
-            SetIdxText(mComCpuSelect, p.CpuSelect);
-            SetFlagText(mCBtnMF, p.IsReadMf);
-            SetIdxText(mComMFSelect, p.MfSelect);
-            SetFlagText(mCBtnSf, p.IsReadSf);
-            SetIdxText(mComSfSelect, p.SfSelect);
-            SetFlagText(mCBtn15693, p.IsRead15693);
-            SetIdxText(mCom15693Select, p.I5693Select);
-            SetFlagText(ch_NFC, p.Check_NFC);
-            SetFlagText(check_IDCard, p.Check_ID);
-            SetIdxText(cb_ID_len, p.Combox_ID);
-            SetFlagText(Check_aplus, p.Check_aplus);
+            SetCardParameters(p);
             SetIdxText(mComContentStartByte1, p.ContentStart);
             SetIdxText(mComContentLength1, p.ContentLength);
             SetIdxText(mComContentOrder, p.ContentReserve);

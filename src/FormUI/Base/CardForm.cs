@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using QRCode_Reader.Configer;
 
 namespace QRCode_Reader.FormUI.Base
 {
@@ -10,32 +11,10 @@ namespace QRCode_Reader.FormUI.Base
     /// check, directory ID (2), file ID, key ID, CPU key (16), CPU UID check, read mode and the
     /// byte mapping (content, 4-byte UID, 8-byte UID: start, length, order each).
     /// </summary>
-    public abstract class CardForm : BaseForm
+    public abstract partial class CardForm : BaseForm
     {
         protected const int BlockSize = 53;
         protected const int MappingAt = 44;
-
-        protected CheckBox mCBtnMF;
-        protected ComboBox mComMFSelect;
-        protected CheckBox mCBtnCpu;
-        protected ComboBox mComCpuSelect;
-        protected ComboBox mComPreference;
-        protected CheckBox mCBtnSf;
-        protected ComboBox mComSfSelect;
-        protected CheckBox mCBtn15693;
-        protected ComboBox mCom15693Select;
-        protected ComboBox cb_ID_len;
-        protected CheckBox Check_aplus;
-        protected CheckBox ch_NFC;
-        protected ComboBox mComStartBlock;
-        protected ComboBox mComStartByte;
-        protected TextBox txt_MFContent_Key;
-        protected ComboBox mComReadAuthMF;
-        protected TextBox txt_CpuContent_DFID;
-        protected TextBox txt_CpuContent_FileID;
-        protected TextBox txt_CpuContent_Key;
-        protected ComboBox mComReadAuthCPU;
-        protected ComboBox mComMode;
 
         /// <summary>The ID card check box and the key ID box, named differently on each page.</summary>
         protected abstract CheckBox IdCheck { get; }
@@ -52,8 +31,9 @@ namespace QRCode_Reader.FormUI.Base
         {
         }
 
-        protected void FillNumbers()
+        protected CardForm()
         {
+            InitializeCardComponent();
             AddNumbers(mComStartBlock, 64);
             AddNumbers(mComStartByte, 16);
         }
@@ -124,6 +104,59 @@ namespace QRCode_Reader.FormUI.Base
             b[43] = Idx(mComMode);
             PutMapping(b);
             if (SendCommand(0x51, b)) WriteLogcat("Parâmetros de cartão gravados", 0);
+        }
+
+        /// <summary>Fills what both card pages carry.</summary>
+        protected T GetCardParameters<T>() where T : DeviceOper31FormCfgParameters, new()
+        {
+            T p = new T();
+            p.CpuAid = txt_CpuContent_DFID.Text;
+            p.CpuFid = txt_CpuContent_FileID.Text;
+            p.CpuKid = KeyIdText.Text;
+            p.CpuKey = txt_CpuContent_Key.Text;
+            p.MfStartBlock = IdxText(mComStartBlock);
+            p.MfStartByte = IdxText(mComStartByte);
+            p.MfKey = txt_MFContent_Key.Text;
+            p.ReadCardMode = IdxText(mComMode);
+            p.PriorSelect = IdxText(mComPreference);
+            p.IsReadCpu = FlagText(mCBtnCpu);
+            p.CpuSelect = IdxText(mComCpuSelect);
+            p.IsReadMf = FlagText(mCBtnMF);
+            p.MfSelect = IdxText(mComMFSelect);
+            p.IsReadSf = FlagText(mCBtnSf);
+            p.SfSelect = IdxText(mComSfSelect);
+            p.IsRead15693 = FlagText(mCBtn15693);
+            p.I5693Select = IdxText(mCom15693Select);
+            p.Check_NFC = FlagText(ch_NFC);
+            p.Check_ID = FlagText(IdCheck);
+            p.Combox_ID = IdxText(cb_ID_len);
+            p.Check_aplus = FlagText(Check_aplus);
+            return p;
+        }
+
+        protected void SetCardParameters(DeviceOper31FormCfgParameters p)
+        {
+            txt_CpuContent_DFID.Text = p.CpuAid;
+            txt_CpuContent_FileID.Text = p.CpuFid;
+            KeyIdText.Text = p.CpuKid;
+            txt_CpuContent_Key.Text = p.CpuKey;
+            SetIdxText(mComStartBlock, p.MfStartBlock);
+            SetIdxText(mComStartByte, p.MfStartByte);
+            txt_MFContent_Key.Text = p.MfKey;
+            SetIdxText(mComMode, p.ReadCardMode);
+            SetIdxText(mComPreference, p.PriorSelect);
+            SetFlagText(mCBtnCpu, p.IsReadCpu);
+            SetIdxText(mComCpuSelect, p.CpuSelect);
+            SetFlagText(mCBtnMF, p.IsReadMf);
+            SetIdxText(mComMFSelect, p.MfSelect);
+            SetFlagText(mCBtnSf, p.IsReadSf);
+            SetIdxText(mComSfSelect, p.SfSelect);
+            SetFlagText(mCBtn15693, p.IsRead15693);
+            SetIdxText(mCom15693Select, p.I5693Select);
+            SetFlagText(ch_NFC, p.Check_NFC);
+            SetFlagText(IdCheck, p.Check_ID);
+            SetIdxText(cb_ID_len, p.Combox_ID);
+            SetFlagText(Check_aplus, p.Check_aplus);
         }
     }
 }

@@ -21,15 +21,15 @@ namespace QRCode_Reader.Tests
             Driver.Run(d =>
             {
                 var f = new QRCodeToolForm();
-                Click(f, "mBtnCreate_Click");
+                Driver.Click(f, "mBtnCreate_Click");
                 Assert.Contains("Digite o conteúdo do QR Code.", d.Messages);
                 Driver.Of<TextBox>(f, "mTextContent").Text = "12345";
-                Click(f, "mBtnCreate_Click");
+                Driver.Click(f, "mBtnCreate_Click");
                 Assert.Equal("12345", Decode(Driver.Of<PictureBox>(f, "mPicQRCode").Image));
 
                 Driver.Of<TextBox>(f, "mTextKey").Text = "k3y";
                 Driver.Of<ComboBox>(f, "mComMode").SelectedIndex = 2;
-                Click(f, "mBtnCreate_Click");
+                Driver.Click(f, "mBtnCreate_Click");
                 string cipher = Driver.Of<TextBox>(f, "mTextResult").Text;
                 Assert.NotEqual("12345", cipher);
                 Assert.Equal(cipher, Decode(Driver.Of<PictureBox>(f, "mPicQRCode").Image));
@@ -46,7 +46,7 @@ namespace QRCode_Reader.Tests
             Driver.Run(d =>
             {
                 var f = new UpgradeForm();
-                Click(f, "mBtnUpgrade_Click");
+                Driver.Click(f, "mBtnUpgrade_Click");
                 Assert.Contains("Escolha o arquivo de firmware (.bin).", d.Messages);
                 byte[] image = new byte[10240];
                 new Random(7).NextBytes(image);
@@ -59,7 +59,7 @@ namespace QRCode_Reader.Tests
                 File.WriteAllBytes(bin, image);
                 Driver.Of<TextBox>(f, "mTextFilePath").Text = bin;
                 var unused = f.Handle;
-                Click(f, "mBtnUpgrade_Click");
+                Driver.Click(f, "mBtnUpgrade_Click");
                 var button = Driver.Of<Button>(f, "mBtnUpgrade");
                 for (int i = 0; i < 100 && !button.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                 Assert.Contains("Firmware atualizado com sucesso.", d.Messages);
@@ -81,11 +81,6 @@ namespace QRCode_Reader.Tests
                 d.Button("Abrir atualização");
                 Assert.Equal(new[] { true, true }, seen);
             });
-        }
-
-        private static void Click(object form, string handler)
-        {
-            Driver.Click(form, handler);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace QRCode_Reader.FormUI
             mTextDID.Text = GetU16(b, 27).ToString();
             SetIdx(mComLedMode, b[29]);
             SetIdx(cb_ReapatTime, b[30]);
-            if (QrWiegandInQr) ShowWiegand(b, QrSize, cb_WG_Mode_QR, cb_WG_PulseWidth_QR, cb_WG_PulseInterval_QR, cb_WG_Order_QR, cb_WG_Parity_QR);
+            if (QrWiegandInQr) ShowIdx(b, QrSize, cb_WG_Mode_QR, cb_WG_PulseWidth_QR, cb_WG_PulseInterval_QR, cb_WG_Order_QR, cb_WG_Parity_QR);
             WriteLogcat("Parâmetros de QR Code lidos", 0);
         }
 
@@ -67,7 +67,7 @@ namespace QRCode_Reader.FormUI
             PutU16(b, 27, did);
             b[29] = Idx(mComLedMode);
             b[30] = Idx(cb_ReapatTime);
-            if (QrWiegandInQr) PutWiegand(b, QrSize, cb_WG_Mode_QR, cb_WG_PulseWidth_QR, cb_WG_PulseInterval_QR, cb_WG_Order_QR, cb_WG_Parity_QR);
+            if (QrWiegandInQr) PutIdx(b, QrSize, cb_WG_Mode_QR, cb_WG_PulseWidth_QR, cb_WG_PulseInterval_QR, cb_WG_Order_QR, cb_WG_Parity_QR);
             if (SendCommand(0x31, b)) WriteLogcat("Parâmetros de QR Code gravados", 0);
         }
 
@@ -76,9 +76,9 @@ namespace QRCode_Reader.FormUI
             byte[] b = ReadBlock(0x40, WiegandSize);
             if (b == null) return;
             mWGBlock = b;
-            ShowWiegand(b, 0, cb_wg_Mode, cb_wg_PlusWidth, cb_wg_Interval, cb_wg_Reverse, cb_wg_Parity);
+            ShowIdx(b, 0, cb_wg_Mode, cb_wg_PlusWidth, cb_wg_Interval, cb_wg_Reverse, cb_wg_Parity);
             if (QrWiegandInWiegand && b.Length >= WiegandSize + 5)
-                ShowWiegand(b, WiegandSize, cb_WG_Mode_QR, cb_WG_PulseWidth_QR, cb_WG_PulseInterval_QR, cb_WG_Order_QR, cb_WG_Parity_QR);
+                ShowIdx(b, WiegandSize, cb_WG_Mode_QR, cb_WG_PulseWidth_QR, cb_WG_PulseInterval_QR, cb_WG_Order_QR, cb_WG_Parity_QR);
             WriteLogcat("Parâmetros Wiegand lidos", 0);
         }
 
@@ -86,20 +86,10 @@ namespace QRCode_Reader.FormUI
         {
             byte[] b = new byte[QrWiegandInWiegand ? WiegandSize + 5 : WiegandSize];
             Array.Copy(mWGBlock, b, Math.Min(mWGBlock.Length, b.Length));
-            PutWiegand(b, 0, cb_wg_Mode, cb_wg_PlusWidth, cb_wg_Interval, cb_wg_Reverse, cb_wg_Parity);
+            PutIdx(b, 0, cb_wg_Mode, cb_wg_PlusWidth, cb_wg_Interval, cb_wg_Reverse, cb_wg_Parity);
             if (QrWiegandInWiegand)
-                PutWiegand(b, WiegandSize, cb_WG_Mode_QR, cb_WG_PulseWidth_QR, cb_WG_PulseInterval_QR, cb_WG_Order_QR, cb_WG_Parity_QR);
+                PutIdx(b, WiegandSize, cb_WG_Mode_QR, cb_WG_PulseWidth_QR, cb_WG_PulseInterval_QR, cb_WG_Order_QR, cb_WG_Parity_QR);
             if (SendCommand(0x41, b)) WriteLogcat("Parâmetros Wiegand gravados", 0);
-        }
-
-        private static void ShowWiegand(byte[] b, int at, params System.Windows.Forms.ComboBox[] c)
-        {
-            for (int i = 0; i < c.Length; i++) SetIdx(c[i], b[at + i]);
-        }
-
-        private static void PutWiegand(byte[] b, int at, params System.Windows.Forms.ComboBox[] c)
-        {
-            for (int i = 0; i < c.Length; i++) b[at + i] = Idx(c[i]);
         }
 
         public DeviceOper2FormCfgParameters GetCfgParameters()

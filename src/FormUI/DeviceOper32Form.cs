@@ -19,14 +19,12 @@ namespace QRCode_Reader.FormUI
 
         protected override void PutMapping(byte[] b)
         {
-            ComboBox[] c = Mapping();
-            for (int i = 0; i < c.Length; i++) b[MappingAt + i] = Idx(c[i]);
+            PutIdx(b, MappingAt, Mapping());
         }
 
-        protected override void ShowMapping(byte[] b, int at)
+        protected override void ShowMapping(byte[] b)
         {
-            ComboBox[] c = Mapping();
-            for (int i = 0; i < c.Length; i++) SetIdx(c[i], b[at + i]);
+            ShowIdx(b, MappingAt, Mapping());
         }
 
         private ComboBox[] Mapping()

@@ -103,6 +103,17 @@ namespace QRCode_Reader.FormUI.Base
             c.SelectedIndex = index < c.Items.Count ? index : -1;
         }
 
+        /// <summary>Selects each combo from one byte of b, starting at at.</summary>
+        protected static void ShowIdx(byte[] b, int at, params ComboBox[] c)
+        {
+            for (int i = 0; i < c.Length; i++) SetIdx(c[i], b[at + i]);
+        }
+
+        protected static void PutIdx(byte[] b, int at, params ComboBox[] c)
+        {
+            for (int i = 0; i < c.Length; i++) b[at + i] = Idx(c[i]);
+        }
+
         protected static string IdxText(ComboBox c)
         {
             return Idx(c).ToString();

@@ -27,7 +27,7 @@ namespace QRCode_Reader.FormUI.Base
             Array.Copy(fixedMapping, 0, b, MappingAt, fixedMapping.Length);
         }
 
-        protected virtual void ShowMapping(byte[] b, int at)
+        protected virtual void ShowMapping(byte[] b)
         {
         }
 
@@ -65,7 +65,7 @@ namespace QRCode_Reader.FormUI.Base
             txt_CpuContent_Key.Text = HexText(b, 26, 16);
             SetIdx(mComReadAuthCPU, b[42]);
             SetIdx(mComMode, b[43]);
-            ShowMapping(b, MappingAt);
+            ShowMapping(b);
             WriteLogcat("Parâmetros de cartão lidos", 0);
         }
 

@@ -113,14 +113,16 @@ namespace QRCode_Reader.App
             right.Controls.Add(mContent); right.Controls.Add(mHeader); right.Controls.Add(mLog); right.Controls.Add(bar);
             Controls.Add(right); Controls.Add(side);
             // Rebuilding the page is how the new width takes effect. It reloads the controls from
-            // the engine, so edits not yet written are discarded.
-            ResizeEnd += delegate { Navigate(mCurrent); };
+            // the engine, so edits not yet written are discarded. A plain move keeps the page.
+            Size before = Size;
+            ResizeBegin += delegate { before = Size; };
+            ResizeEnd += delegate { if (Size != before) Navigate(mCurrent); };
         }
 
         private void RebuildNav()
         {
             mNavHost.SuspendLayout();
-            mNavHost.Controls.Clear();
+            Clear(mNavHost);
             mNav.Clear();
             var items = new List<NavItem>();
             items.Add(NewNav("conexao", "\uE703", "Conexão"));
@@ -149,7 +151,7 @@ namespace QRCode_Reader.App
 
         private void BuildHeader()
         {
-            mHeader.Controls.Clear();
+            Clear(mHeader);
             if (!mConnected)
             {
                 mHeader.Controls.Add(new Label { Text = "Nenhum leitor conectado", Font = Theme.Model, ForeColor = Theme.Text, AutoSize = true, Location = new Point(32, 18) });
@@ -178,8 +180,8 @@ namespace QRCode_Reader.App
             foreach (var n in mNav.Values) n.Active = (n.Key == key);
 
             mContent.SuspendLayout();
-            mContent.Controls.Clear();
-            mActions.Controls.Clear();
+            Clear(mContent);
+            Clear(mActions);
             // Only this page's bindings are dropped before it is rebuilt. Bindings from other
             // pages stay in the list, so Pull and Push filter by form and page.
             mBindings.RemoveAll(delegate(Binding b) { return b.Page == key; });
@@ -207,6 +209,14 @@ namespace QRCode_Reader.App
             mContent.Controls.Add(stack);
             mContent.ResumeLayout();
             mContent.AutoScrollPosition = new Point(0, 0);
+        }
+
+        // Controls.Clear only detaches; the removed controls are disposed so their handles are freed.
+        private static void Clear(Control host)
+        {
+            var old = host.Controls.Cast<Control>().ToArray();
+            host.Controls.Clear();
+            foreach (var c in old) c.Dispose();
         }
 
         private static Control PageTitle(string title, string subtitle)

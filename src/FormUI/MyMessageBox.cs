@@ -164,6 +164,7 @@ namespace QRCode_Reader.FormUI
             // sets the same value.
             this.StartPosition = FormStartPosition.CenterScreen;
             ShowDialog();
+            Dispose();
         }
         /// <summary>
         /// Private, so every dialog is created through the static Show methods, which also respect

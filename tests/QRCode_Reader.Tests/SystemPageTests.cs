@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Xunit;
 
 namespace QRCode_Reader.Tests
@@ -77,6 +79,33 @@ namespace QRCode_Reader.Tests
                 d.Expect(new Dictionary<string, object> { { "mTextTime", "0" }, { "txt_RS485Addr", "0" }, { "txt_SN", "" } });
                 Assert.Empty(d.Messages);
             });
+        }
+
+        [Fact]
+        public void AMoveKeepsUnsavedEditsAndARebuildDisposesTheOldPage()
+        {
+            Driver.Run(d =>
+            {
+                d.Connect("WA-600_V2.3");
+                d.Nav("sistema");
+                d.Set("mTextTime", "9");
+                var old = d.Ui("mTextTime");
+                Drag(d, 0);
+                Assert.Same(old, d.Ui("mTextTime"));
+                Assert.Equal("9", d.Get("mTextTime"));
+                Drag(d, 40);
+                Assert.NotSame(old, d.Ui("mTextTime"));
+                Assert.True(old.IsDisposed);
+            });
+        }
+
+        /// <summary>A move (grow 0) or a resize of the window, ended as the user ends it.</summary>
+        private static void Drag(Driver d, int grow)
+        {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(Form).GetMethod("OnResizeBegin", flags).Invoke(d.Window, new object[] { EventArgs.Empty });
+            d.Window.Width += grow;
+            typeof(Form).GetMethod("OnResizeEnd", flags).Invoke(d.Window, new object[] { EventArgs.Empty });
         }
     }
 }

@@ -22,7 +22,7 @@ namespace QRCode_Reader.Util
         {
             try
             {
-                DeviceOper1FormCfgParameters cfgPara = null;
+                DeviceOper1FormCfgParameters deviceOper1FormCfgParameters = null;
                 DeviceOper2FormCfgParameters deviceOper2FormCfgParameters = null;
                 DeviceOper32FormCfgParameters deviceOper32FormCfgParameters = null;
                 DeviceOper31FormCfgParameters deviceOper31FormCfgParameters = null;
@@ -33,8 +33,8 @@ namespace QRCode_Reader.Util
                 {
                     throw new Exception("子窗体1对象为空");
                 }
-                cfgPara = deviceOper1Form.GetCfgParameters();
-                if (cfgPara == null)
+                deviceOper1FormCfgParameters = deviceOper1Form.GetCfgParameters();
+                if (deviceOper1FormCfgParameters == null)
                 {
                     throw new Exception("子窗体1页面参数为空");
                 }
@@ -96,18 +96,18 @@ namespace QRCode_Reader.Util
                 {
                     throw new Exception("子窗体4页面参数为空");
                 }
-                pageConfigerParameters.Setting1_IsUsingBroadcastAddress = cfgPara.IsUsingBroadcastAddress;
-                pageConfigerParameters.Setting1_BroadcastAddress = cfgPara.BroadcastAddress;
-                pageConfigerParameters.Setting1_RS485AddressValue = cfgPara.RS485AddressValue;
-                pageConfigerParameters.Setting1_OpenDoorDurationTime = cfgPara.OpenDoorDurationTime;
-                pageConfigerParameters.Setting1_SerialNumber = cfgPara.SerialNumber;
-                pageConfigerParameters.Setting1_RS485FunctionSwitch = cfgPara.RS485FunctionSwitch;
-                pageConfigerParameters.Setting1_RS485AutWorkSwitch = cfgPara.RS485AutWorkSwitch;
-                pageConfigerParameters.Setting1_WGFunctionSwitch = cfgPara.WGFunctionSwitch;
-                pageConfigerParameters.Setting1_ReaderWorkMode = cfgPara.ReaderWorkMode;
-                pageConfigerParameters.Setting1_HIDFunctionSwitch = cfgPara.HIDFunctionSwitch;
-                pageConfigerParameters.Setting1_Baudrate = cfgPara.Baudrate;
-                pageConfigerParameters.Setting1_KeyLight = cfgPara.KeyLight;
+                pageConfigerParameters.Setting1_IsUsingBroadcastAddress = deviceOper1FormCfgParameters.IsUsingBroadcastAddress;
+                pageConfigerParameters.Setting1_BroadcastAddress = deviceOper1FormCfgParameters.BroadcastAddress;
+                pageConfigerParameters.Setting1_RS485AddressValue = deviceOper1FormCfgParameters.RS485AddressValue;
+                pageConfigerParameters.Setting1_OpenDoorDurationTime = deviceOper1FormCfgParameters.OpenDoorDurationTime;
+                pageConfigerParameters.Setting1_SerialNumber = deviceOper1FormCfgParameters.SerialNumber;
+                pageConfigerParameters.Setting1_RS485FunctionSwitch = deviceOper1FormCfgParameters.RS485FunctionSwitch;
+                pageConfigerParameters.Setting1_RS485AutWorkSwitch = deviceOper1FormCfgParameters.RS485AutWorkSwitch;
+                pageConfigerParameters.Setting1_WGFunctionSwitch = deviceOper1FormCfgParameters.WGFunctionSwitch;
+                pageConfigerParameters.Setting1_ReaderWorkMode = deviceOper1FormCfgParameters.ReaderWorkMode;
+                pageConfigerParameters.Setting1_HIDFunctionSwitch = deviceOper1FormCfgParameters.HIDFunctionSwitch;
+                pageConfigerParameters.Setting1_Baudrate = deviceOper1FormCfgParameters.Baudrate;
+                pageConfigerParameters.Setting1_KeyLight = deviceOper1FormCfgParameters.KeyLight;
                 pageConfigerParameters.Setting2_QRCodeDecodeKey = deviceOper2FormCfgParameters.QRCodeDecodeKey;
                 pageConfigerParameters.Setting2_QRCodeEffectiveTime = deviceOper2FormCfgParameters.QRCodeEffectiveTime;
                 pageConfigerParameters.Setting2_QRCodeDoorID = deviceOper2FormCfgParameters.QRCodeDoorID;
@@ -236,7 +236,7 @@ namespace QRCode_Reader.Util
                 string text = JsonUtils.ReadJsonFile(cfgFilePath);
                 // A file missing some keys leaves those properties at whatever the record's
                 // defaults are, and they are passed to the pages as is.
-                PageConfigerParameters doMain = (PageConfigerParameters)JsonUtils.JsonToDoMain<PageConfigerParameters>(text);
+                PageConfigerParameters doMain = JsonUtils.JsonToDoMain<PageConfigerParameters>(text);
                 DeviceOper1FormCfgParameters deviceOper1FormCfgParameters = new DeviceOper1FormCfgParameters();
                 DeviceOper2FormCfgParameters deviceOper2FormCfgParameters = new DeviceOper2FormCfgParameters();
                 DeviceOper32FormCfgParameters deviceOper32FormCfgParameters = new DeviceOper32FormCfgParameters();
@@ -585,8 +585,7 @@ namespace QRCode_Reader.Util
                 // A failure is logged and null returned, and GetDefaultParameters passes it on
                 // unchanged.
                 LogcatService.WriteLogcat(ex);
-                PageConfigerParameters result = null;
-                return result;
+                return null;
             }
         }
 
@@ -673,8 +672,7 @@ namespace QRCode_Reader.Util
                 // A failure is logged and null returned. Because this set is also the fallback,
                 // any unrecognised variant then gets null too.
                 LogcatService.WriteLogcat(ex);
-                PageConfigerParameters result = null;
-                return result;
+                return null;
             }
         }
     }

@@ -19,7 +19,7 @@ namespace QRCode_Reader.Configer
         public string IsReadSf { get; set; }
         public string SfSelect { get; set; }
         public string IsRead15693 { get; set; }
-        public string I5693Select { get; set; }
+        public string Select15693 { get; set; }
         public string Check_NFC { get; set; }
         public string Check_ID { get; set; }
         public string Combox_ID { get; set; }

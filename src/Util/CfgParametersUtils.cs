@@ -145,7 +145,7 @@ namespace QRCode_Reader.Util
                     pageConfigerParameters.Setting3_IsReadSf = deviceOper32FormCfgParameters.IsReadSf;
                     pageConfigerParameters.Setting3_SfSelect = deviceOper32FormCfgParameters.SfSelect;
                     pageConfigerParameters.Setting3_IsRead15693 = deviceOper32FormCfgParameters.IsRead15693;
-                    pageConfigerParameters.Setting3_15693Select = deviceOper32FormCfgParameters.I5693Select;
+                    pageConfigerParameters.Setting3_15693Select = deviceOper32FormCfgParameters.Select15693;
                     pageConfigerParameters.Setting3_ContentStart = deviceOper32FormCfgParameters.ContentStart;
                     pageConfigerParameters.Setting3_ContentLength = deviceOper32FormCfgParameters.ContentLength;
                     pageConfigerParameters.Setting3_ContentReserve = deviceOper32FormCfgParameters.ContentReserve;
@@ -182,7 +182,7 @@ namespace QRCode_Reader.Util
                     pageConfigerParameters.Setting3_IsReadSf = deviceOper31FormCfgParameters.IsReadSf;
                     pageConfigerParameters.Setting3_SfSelect = deviceOper31FormCfgParameters.SfSelect;
                     pageConfigerParameters.Setting3_IsRead15693 = deviceOper31FormCfgParameters.IsRead15693;
-                    pageConfigerParameters.Setting3_15693Select = deviceOper31FormCfgParameters.I5693Select;
+                    pageConfigerParameters.Setting3_15693Select = deviceOper31FormCfgParameters.Select15693;
                     // The 31 sub-page has no content or UID range fields, so fixed values are
                     // written instead. These match the factory defaults of every variant: content
                     // 0/7/0, 4-byte UID 0/3/0, 8-byte UID 4/3/0, auth keys "0". A saved file
@@ -289,7 +289,7 @@ namespace QRCode_Reader.Util
                 deviceOper32FormCfgParameters.IsReadSf = doMain.Setting3_IsReadSf;
                 deviceOper32FormCfgParameters.SfSelect = doMain.Setting3_SfSelect;
                 deviceOper32FormCfgParameters.IsRead15693 = doMain.Setting3_IsRead15693;
-                deviceOper32FormCfgParameters.I5693Select = doMain.Setting3_15693Select;
+                deviceOper32FormCfgParameters.Select15693 = doMain.Setting3_15693Select;
                 deviceOper32FormCfgParameters.ContentStart = doMain.Setting3_ContentStart;
                 deviceOper32FormCfgParameters.ContentLength = doMain.Setting3_ContentLength;
                 deviceOper32FormCfgParameters.ContentReserve = doMain.Setting3_ContentReserve;
@@ -323,7 +323,7 @@ namespace QRCode_Reader.Util
                 deviceOper31FormCfgParameters.IsReadSf = doMain.Setting3_IsReadSf;
                 deviceOper31FormCfgParameters.SfSelect = doMain.Setting3_SfSelect;
                 deviceOper31FormCfgParameters.IsRead15693 = doMain.Setting3_IsRead15693;
-                deviceOper31FormCfgParameters.I5693Select = doMain.Setting3_15693Select;
+                deviceOper31FormCfgParameters.Select15693 = doMain.Setting3_15693Select;
                 deviceOper31FormCfgParameters.Check_NFC = doMain.Setting3_NFC;
                 deviceOper31FormCfgParameters.Check_ID = doMain.Setting3_IsReadID;
                 deviceOper31FormCfgParameters.Combox_ID = doMain.Setting3_IDSelect;

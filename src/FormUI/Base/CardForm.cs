@@ -126,7 +126,7 @@ namespace QRCode_Reader.FormUI.Base
             p.IsReadSf = FlagText(mCBtnSf);
             p.SfSelect = IdxText(mComSfSelect);
             p.IsRead15693 = FlagText(mCBtn15693);
-            p.I5693Select = IdxText(mCom15693Select);
+            p.Select15693 = IdxText(mCom15693Select);
             p.Check_NFC = FlagText(ch_NFC);
             p.Check_ID = FlagText(IdCheck);
             p.Combox_ID = IdxText(cb_ID_len);
@@ -152,7 +152,7 @@ namespace QRCode_Reader.FormUI.Base
             SetFlagText(mCBtnSf, p.IsReadSf);
             SetIdxText(mComSfSelect, p.SfSelect);
             SetFlagText(mCBtn15693, p.IsRead15693);
-            SetIdxText(mCom15693Select, p.I5693Select);
+            SetIdxText(mCom15693Select, p.Select15693);
             SetFlagText(ch_NFC, p.Check_NFC);
             SetFlagText(IdCheck, p.Check_ID);
             SetIdxText(cb_ID_len, p.Combox_ID);

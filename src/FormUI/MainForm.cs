@@ -384,7 +384,7 @@ namespace QRCode_Reader.FormUI
         /// </summary>
         private void ShowFactoryForm()
         {
-            FactoryTestForm mFactoryTestForm = (FactoryTestForm)(QRCode_Reader.Factory.FormFactory.CreateForm(12, (MainForm)this));
+            FactoryTestForm mFactoryTestForm = (FactoryTestForm)(QRCode_Reader.Factory.FormFactory.CreateForm(12, this));
             mSubPanel.Controls.Clear();
             mSubPanel.Controls.Add(mFactoryTestForm);
             mFactoryTestForm.Show();
@@ -392,7 +392,7 @@ namespace QRCode_Reader.FormUI
         //动态创建配置界面
         private void ShowConfigForm()
         {
-            ConfigForm mConfigForm = (ConfigForm)(QRCode_Reader.Factory.FormFactory.CreateForm(11, (MainForm)this));
+            ConfigForm mConfigForm = (ConfigForm)(QRCode_Reader.Factory.FormFactory.CreateForm(11, this));
             mSubPanel.Controls.Clear();
             mSubPanel.Controls.Add(mConfigForm);
             mConfigForm.Show();
@@ -401,33 +401,33 @@ namespace QRCode_Reader.FormUI
         //动态创建设备操作1界面
         private void ShowDeviceOper1Form()
         {
-            DeviceOper1Form mDeviceOper1From = (DeviceOper1Form)(QRCode_Reader.Factory.FormFactory.CreateForm(1, (MainForm)this));
+            DeviceOper1Form mDeviceOper1Form = (DeviceOper1Form)(QRCode_Reader.Factory.FormFactory.CreateForm(1, this));
             mSubPanel.Controls.Clear();
-            mSubPanel.Controls.Add(mDeviceOper1From);
-            mDeviceOper1From.Show();
+            mSubPanel.Controls.Add(mDeviceOper1Form);
+            mDeviceOper1Form.Show();
         }
         //动态创建设备操作2界面
         private void ShowDeviceOper2Form()
         {
-            DeviceOper2Form mDeviceOper2From = (DeviceOper2Form)(QRCode_Reader.Factory.FormFactory.CreateForm(2, (MainForm)this));
+            DeviceOper2Form mDeviceOper2Form = (DeviceOper2Form)(QRCode_Reader.Factory.FormFactory.CreateForm(2, this));
             mSubPanel.Controls.Clear();
-            mSubPanel.Controls.Add(mDeviceOper2From);
-            mDeviceOper2From.Show();
+            mSubPanel.Controls.Add(mDeviceOper2Form);
+            mDeviceOper2Form.Show();
         }
 
         //动态创建设备操作3界面
         private void ShowDeviceOper3Form()
         {
-            DeviceOper3Form mDeviceOper3From = (DeviceOper3Form)(QRCode_Reader.Factory.FormFactory.CreateForm(3, (MainForm)this));
+            DeviceOper3Form mDeviceOper3Form = (DeviceOper3Form)(QRCode_Reader.Factory.FormFactory.CreateForm(3, this));
             mSubPanel.Controls.Clear();
-            mSubPanel.Controls.Add(mDeviceOper3From);
-            mDeviceOper3From.Show();
+            mSubPanel.Controls.Add(mDeviceOper3Form);
+            mDeviceOper3Form.Show();
         }
 
         //动态创建身份证操作界面
         private void ShowSfzOperForm()
         {
-            SfzOperateForm mSfzOperateForm = (SfzOperateForm)(QRCode_Reader.Factory.FormFactory.CreateForm(4, (MainForm)this));
+            SfzOperateForm mSfzOperateForm = (SfzOperateForm)(QRCode_Reader.Factory.FormFactory.CreateForm(4, this));
             mSubPanel.Controls.Clear();
             mSubPanel.Controls.Add(mSfzOperateForm);
             mSfzOperateForm.Show();
@@ -438,7 +438,7 @@ namespace QRCode_Reader.FormUI
         //动态创建读卡器操作界面
         private void ShowReaderOperForm()
         {
-            ReaderOperForm mReaderOperForm = (ReaderOperForm)(QRCode_Reader.Factory.FormFactory.CreateForm(5, (MainForm)this));
+            ReaderOperForm mReaderOperForm = (ReaderOperForm)(QRCode_Reader.Factory.FormFactory.CreateForm(5, this));
             mSubPanel.Controls.Clear();
             mSubPanel.Controls.Add(mReaderOperForm);
             mReaderOperForm.Show();
@@ -446,7 +446,7 @@ namespace QRCode_Reader.FormUI
         //动态创建二维码生成界面
         private void ShowQRCodeToolForm()
         {
-            QRCodeToolForm mQRCodeToolForm = (QRCodeToolForm)(QRCode_Reader.Factory.FormFactory.CreateForm(6, (MainForm)this));
+            QRCodeToolForm mQRCodeToolForm = (QRCodeToolForm)(QRCode_Reader.Factory.FormFactory.CreateForm(6, this));
             mSubPanel.Controls.Clear();
             mSubPanel.Controls.Add(mQRCodeToolForm);
             mQRCodeToolForm.Show();
@@ -454,7 +454,7 @@ namespace QRCode_Reader.FormUI
         //动态创建升级界面
         private void ShowUpgradeForm()
         {
-            UpgradeForm mUpgradeForm = (UpgradeForm)(QRCode_Reader.Factory.FormFactory.CreateForm(7, (MainForm)this));
+            UpgradeForm mUpgradeForm = (UpgradeForm)(QRCode_Reader.Factory.FormFactory.CreateForm(7, this));
             mSubPanel.Controls.Clear();
             mSubPanel.Controls.Add(mUpgradeForm);
             mUpgradeForm.Show();
@@ -463,7 +463,7 @@ namespace QRCode_Reader.FormUI
         //动态创建关于界面
         private void ShowAboutForm()
         {
-            AboutForm mAboutForm = (AboutForm)(QRCode_Reader.Factory.FormFactory.CreateForm(8, (MainForm)this));
+            AboutForm mAboutForm = (AboutForm)(QRCode_Reader.Factory.FormFactory.CreateForm(8, this));
             mSubPanel.Controls.Clear();
             mSubPanel.Controls.Add(mAboutForm);
             mAboutForm.Show();
@@ -479,10 +479,10 @@ namespace QRCode_Reader.FormUI
         /// does not add them to mSubPanel.
         /// </summary>
         private void CloseAllThread() {
-            SfzOperateForm mSfzOperateForm = (SfzOperateForm)(QRCode_Reader.Factory.FormFactory.CreateForm(4, (MainForm)this));
+            SfzOperateForm mSfzOperateForm = (SfzOperateForm)(QRCode_Reader.Factory.FormFactory.CreateForm(4, this));
             mSfzOperateForm.CloseThread();
 
-            UpgradeForm mUpgradeForm = (UpgradeForm)(QRCode_Reader.Factory.FormFactory.CreateForm(7, (MainForm)this));
+            UpgradeForm mUpgradeForm = (UpgradeForm)(QRCode_Reader.Factory.FormFactory.CreateForm(7, this));
             mUpgradeForm.CloseThread();
         }
 

@@ -21,8 +21,7 @@ namespace QRCode_Reader.App
         public Func<DeviceProfile, string[]> OptionsFor;
         public string Hint;
         /// <summary>
-        /// When is a visibility predicate on the profile. A null value is presumably read as always
-        /// shown, but that is not shown here.
+        /// When is a visibility predicate on the profile; null means always shown.
         /// </summary>
         public Func<DeviceProfile, bool> When;
         public bool AdvancedOnly;

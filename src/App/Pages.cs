@@ -68,8 +68,7 @@ namespace QRCode_Reader.App {
             g1b.Fields.Add(C("mCom485Switch", "RS485", OffOn, null));
             g1b.Fields.Add(C("mCom485AutoSwitch", "Envio automático pela RS485", OffOn, null));
             g1b.Fields.Add(T("txt_RS485Addr", "Endereço RS485", "0 a 255", 210));
-            // No options are given, so the entries presumably come from the control itself on the
-            // form.
+            // No options are given, so the entries come from the form's own combo.
             g1b.Fields.Add(C("mComBaud", "Velocidade (baud)", null, null));
             p1.Groups.Add(g1b);
 

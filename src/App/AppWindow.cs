@@ -287,8 +287,7 @@ namespace QRCode_Reader.App
                 {
                     if (act.When != null && !act.When(mProfile)) continue;
                     var b = new FlatBtn(act.Text, act.Primary);
-                    var act2 = act;
-                    b.Click += delegate { RunAction(act2); };
+                    b.Click += delegate { RunAction(act); };
                     card.Buttons.Controls.Add(b);
                     card.Buttons.Visible = true;
                 }
@@ -308,10 +307,9 @@ namespace QRCode_Reader.App
                 var act = footer[i];
                 if (act.When != null && !act.When(mProfile)) continue;
                 var b = new FlatBtn(act.Text, act.Primary);
-                var act2 = act;
                 // After a read action the page is rebuilt, so the fresh values and the removal of
                 // the "not read" warning show up.
-                b.Click += delegate { RunAction(act2); if (act2.Text.StartsWith("Ler")) Navigate(mCurrent); };
+                b.Click += delegate { RunAction(act); if (act.Text.StartsWith("Ler")) Navigate(mCurrent); };
                 if (act.Confirm != null) { b.ForeColor = Theme.Danger; b.Margin = new Padding(0, 0, 40, 0); }
                 mActions.Controls.Add(b);
             }
@@ -391,8 +389,8 @@ namespace QRCode_Reader.App
                         ((CheckBox)b.Ui).Checked = GetChecked(c);
                         break;
                     case FieldKind.Date:
-                        var dp0 = c as DateTimePicker;
-                        if (dp0 != null) ((DateTimePicker)b.Ui).Value = dp0.Value;
+                        var dp = c as DateTimePicker;
+                        if (dp != null) ((DateTimePicker)b.Ui).Value = dp.Value;
                         break;
                     default:
                         b.Ui.Text = c.Text;

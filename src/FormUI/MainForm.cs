@@ -80,7 +80,7 @@ namespace QRCode_Reader.FormUI
             mLabTitle.Text = Properties.Resources.mSoftWareName; 
 
             mTimer2.Interval = 3000;
-            mTimer2.Elapsed += new ElapsedEventHandler(mTimer1_Tick);
+            mTimer2.Elapsed += new ElapsedEventHandler(mTimer2_Tick);
 
             //获取默认产品主题
             string verMode = GetVersion();
@@ -100,7 +100,7 @@ namespace QRCode_Reader.FormUI
             // Each toggle handler flips its flag in mIsDown. The flags were all just set to false,
             // so these calls collapse the card and help groups and show the "left" arrow.
             this.mPBtnMangeCard_MouseUp(null, null);
-            this.panel1_MouseUp(null, null);
+            this.mPBtnDowm2_MouseUp(null, null);
 
             //设置窗口是工厂测试窗口时，显示工厂测试内容
             if (Properties.Resources.mStrDemoType == "factory")
@@ -133,7 +133,7 @@ namespace QRCode_Reader.FormUI
         /// Runs on a thread-pool thread because this is System.Timers.Timer. The timer is stopped
         /// so it fires only once, and the status clear is marshalled back to the UI thread.
         /// </summary>
-        private void mTimer1_Tick(object sender, ElapsedEventArgs e)
+        private void mTimer2_Tick(object sender, ElapsedEventArgs e)
         {
             mTimer2.Enabled = false;
             mTimer2.Stop();
@@ -244,7 +244,7 @@ namespace QRCode_Reader.FormUI
             }
         }
 
-        private void panel1_MouseUp(object sender, MouseEventArgs e)
+        private void mPBtnDowm2_MouseUp(object sender, MouseEventArgs e)
         {
             if (!mIsDown[2])
             {
@@ -807,7 +807,7 @@ namespace QRCode_Reader.FormUI
             this.panel3.Name = "panel3";
             this.panel3.Size = new Size(240, 45);
             this.panel3.TabIndex = 4;
-            this.panel3.MouseUp += new MouseEventHandler(this.panel1_MouseUp);
+            this.panel3.MouseUp += new MouseEventHandler(this.mPBtnDowm2_MouseUp);
             // 
             // label1
             // 
@@ -819,7 +819,7 @@ namespace QRCode_Reader.FormUI
             this.label1.Size = new Size(65, 25);
             this.label1.TabIndex = 5;
             this.label1.Text = "Ajuda";
-            this.label1.MouseUp += new MouseEventHandler(this.panel1_MouseUp);
+            this.label1.MouseUp += new MouseEventHandler(this.mPBtnDowm2_MouseUp);
             // 
             // pictureBox5
             // 
@@ -831,7 +831,7 @@ namespace QRCode_Reader.FormUI
             this.pictureBox5.TabIndex = 4;
             this.pictureBox5.TabStop = false;
             this.pictureBox5.Tag = "1";
-            this.pictureBox5.MouseUp += new MouseEventHandler(this.panel1_MouseUp);
+            this.pictureBox5.MouseUp += new MouseEventHandler(this.mPBtnDowm2_MouseUp);
             // 
             // mPBtnDowm2
             // 
@@ -843,7 +843,7 @@ namespace QRCode_Reader.FormUI
             this.mPBtnDowm2.TabIndex = 3;
             this.mPBtnDowm2.TabStop = false;
             this.mPBtnDowm2.Tag = "1";
-            this.mPBtnDowm2.MouseUp += new MouseEventHandler(this.panel1_MouseUp);
+            this.mPBtnDowm2.MouseUp += new MouseEventHandler(this.mPBtnDowm2_MouseUp);
             // 
             // mMangePanel
             // 
